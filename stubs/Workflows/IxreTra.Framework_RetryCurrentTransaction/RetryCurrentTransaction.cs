@@ -1,0 +1,7 @@
+// Stand-in for the workflow compiled from Framework\RetryCurrentTransaction.xaml.
+namespace IxreTra.Framework
+{
+	public class RetryCurrentTransaction : System.Activities.Activity
+	{
+	}
+}

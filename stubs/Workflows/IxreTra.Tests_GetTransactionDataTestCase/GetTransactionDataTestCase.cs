@@ -1,0 +1,7 @@
+// Stand-in for the workflow compiled from Tests\GetTransactionDataTestCase.xaml.
+namespace IxreTra.Tests
+{
+	public class GetTransactionDataTestCase : System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the workflow compiled from Tests\MainTestCase.xaml.
+namespace IxreTra.Tests
+{
+	public class MainTestCase : System.Activities.Activity
+	{
+	}
+}
